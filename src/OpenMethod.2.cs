@@ -1,0 +1,247 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System.Windows.Forms;
+
+namespace zhuangxitong
+{
+	[ComVisible(true)]
+	public class OpenMethod
+	{
+		private Form_Main form;
+
+		public bool hasXLInit = false;
+
+		public string downloadUrl = "";
+
+		public IntPtr a;
+
+		public static string saveDirectory;
+
+		public static string saveFileName;
+
+		public static string saveFilePath;
+
+		#region 软件内配置
+		public static string appConfigFileName;
+
+		public static string appConfigFilePath;
+
+        /// <summary>
+        /// 软件信息
+        /// </summary>
+		public static string[] appConfigContent;
+
+        /// <summary>
+        /// 本地系统文件选择框，软件信息
+        /// </summary>
+        public static string[] selectSysten;
+        #endregion
+
+        #region 系统启动配置
+        public static string systemConfigFileDirectory;
+
+		public static string systemConfigFileName;
+
+		public static string systemConfigFilePath;
+
+        //C:\\ORM\\ORM.ini
+        //ORM执行的动作（5-新建，2-备份，3-恢复）
+		public static string[] systemConfigNewContent;
+
+		public static string[] systemConfigBackupContent;
+
+		public static string[] systemConfigrestoreContent;
+        #endregion
+
+		static OpenMethod()
+		{
+			saveDirectory = "D:\\ORMBackup";
+			saveFileName = "OEMSYS.ORM";
+			saveFilePath = saveDirectory + "\\" + saveFileName;
+			appConfigFileName = "OEM.ini";
+			appConfigFilePath = saveDirectory + "\\" + appConfigFileName;
+			appConfigContent = new string[]{
+                "[OEM]",//备份文件配置节名称
+                "OEM=1",
+                "System=OEMSYS.ORM"//备份文件名称
+			};
+
+            selectSysten = new string[] { 
+                "[OEM]",//备份文件配置节名称
+                "OEM=1",
+                "ABSPath=1",
+                "System=",//备份文件名称
+                "Boot=",
+				};
+
+
+            systemConfigFileDirectory = "C:\\ORM";
+			systemConfigFileName = "ORM.ini";
+			systemConfigFilePath = systemConfigFileDirectory + "\\" + systemConfigFileName;
+
+			systemConfigNewContent = new string[]
+			{
+			    "[ORM]" ,//执行动作配置节名称
+                "Action=5"//重置动作（重置：5，备份：2，恢复：3）
+			};
+            //Action=2，持续备份配置
+			systemConfigBackupContent = new string[]
+			{
+				"[ORM]",
+				"Action=2"
+			};
+            //Action=3，恢复
+			systemConfigrestoreContent = new string[]
+			{
+				"[ORM]",
+				"Action=3"
+			};
+
+            //从D盘到Z盘轮询
+			string vharDrives = "D E F G H I J K L M N O P Q R S T U V W X Y Z";
+
+            string[] drivers = vharDrives.Split(' ');
+            foreach (var drive in drivers)
+            {
+                bool exists = System.IO.Directory.Exists(drive + ":\\");
+                if (exists)
+                {
+                    saveDirectory = drive + ":\\ORMBackup";//存储目录
+
+                    FileIOPermission permission = new FileIOPermission(FileIOPermissionAccess.Read | FileIOPermissionAccess.Write, saveDirectory);
+                    try
+                    {
+                        permission.Demand();
+                    }
+                    catch (System.Security.SecurityException)
+                    {
+                        continue;
+                    }
+					return;
+                }
+
+            }
+		}
+
+		public OpenMethod(Form_Main _form)
+		{
+			form = _form;
+		}
+
+		public void Download(string url)
+		{
+			bool exists = File.Exists(saveFilePath);
+			if (exists)
+			{
+				File.Delete(saveFilePath);
+			}
+			form.timer1.Enabled = true;
+			form.timer1.Interval = 500;
+			try
+			{
+				if (downloadUrl == url)
+				{
+					XL.XL_StartTask(a);
+					form.dSkinTabControl1.SelectedIndex = 1;
+					return;
+				}
+				downloadUrl = url;
+				if (!hasXLInit)
+				{
+					hasXLInit = XL.XL_Init();
+				}
+				if (hasXLInit)
+				{
+					XL.DownTaskParam downTaskParam = new XL.DownTaskParam();
+					downTaskParam.szTaskUrl = downloadUrl;
+					downTaskParam.szFilename = saveFileName;
+					downTaskParam.szSavePath = saveDirectory;
+					XL.DownTaskParam param = downTaskParam;
+					if (a.ToInt32() != 0)
+					{
+						XL.XL_DeleteTask(a);
+					}
+					a = XL.XL_CreateTask(param);
+					exists = XL.XL_StartTask(a);
+					form.dSkinLabel5.Text = "正在下载";
+					form.dSkinTabControl1.SelectedIndex = 1;
+				}
+				else
+				{
+					MessageBox.Show("XL_Init初始化失败");
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
+		}
+
+		public void SelectLocalSystem()
+		{
+			Form_SeleteFile selete = new Form_SeleteFile();
+			var result = selete.ShowDialog();
+			string path = selete.filepath;
+			if (result == DialogResult.OK && !string.IsNullOrEmpty(path))
+			{
+				New(path);
+                System.Diagnostics.Process.Start("BootInst.exe","-install -setdefault");
+				System.Diagnostics.Process.Start("shutdown", "/r");
+            }
+		}
+
+		internal void New()
+		{
+			bool exists = Directory.Exists(saveDirectory);
+			if (!exists)
+			{
+				Directory.CreateDirectory(saveDirectory);
+			}
+			exists = Directory.Exists(systemConfigFileDirectory);
+			if (!exists)
+			{
+				Directory.CreateDirectory(systemConfigFileDirectory);
+			}
+			File.WriteAllLines(appConfigFilePath, appConfigContent);
+			File.WriteAllLines(systemConfigFilePath, systemConfigNewContent);
+        }
+
+        internal void New(string filepath)
+        {
+            bool exists = Directory.Exists(saveDirectory);
+            if (!exists)
+            {
+                Directory.CreateDirectory(saveDirectory);
+            }
+            exists = Directory.Exists(systemConfigFileDirectory);
+            if (!exists)
+            {
+                Directory.CreateDirectory(systemConfigFileDirectory);
+            }
+			selectSysten[3] = "System="+filepath;
+            File.WriteAllLines(appConfigFilePath, selectSysten);
+            File.WriteAllLines(systemConfigFilePath, systemConfigNewContent);
+        }
+
+        internal void Backup()
+		{
+			if (!Directory.Exists(systemConfigFileDirectory))
+			{
+				Directory.CreateDirectory(systemConfigFileDirectory);
+			}
+			File.WriteAllLines(systemConfigFilePath, systemConfigBackupContent);
+		}
+
+		internal void Restore()
+		{
+			if (!Directory.Exists(systemConfigFileDirectory))
+			{
+				Directory.CreateDirectory(systemConfigFileDirectory);
+			}
+			File.WriteAllLines(systemConfigFilePath, systemConfigrestoreContent);
+		}
+	}
+}
