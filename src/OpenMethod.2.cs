@@ -7,16 +7,13 @@ using System.Windows.Forms;
 
 namespace zhuangxitong
 {
-	[ComVisible(true)]
-	public class OpenMethod
+	public partial class OpenMethod
 	{
 		private Form_Main form;
 
 		public bool hasXLInit = false;
 
 		public string downloadUrl = "";
-
-		public IntPtr a;
 
 		public static string saveDirectory;
 
@@ -124,11 +121,6 @@ namespace zhuangxitong
                 }
 
             }
-		}
-
-		public OpenMethod(Form_Main _form)
-		{
-			form = _form;
 		}
 
 		public void Download(string url)

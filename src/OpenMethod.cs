@@ -18,7 +18,7 @@ namespace zhuangxitong
     /// JS方法调用C#接口
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(true)]
-    public class OpenMethod
+    public partial class OpenMethod
     {
         public static XL.DownTaskParam TaskInfo;
         public static IntPtr id;
@@ -34,6 +34,7 @@ namespace zhuangxitong
         public OpenMethod(Form_Main _fm)
         {
             fm = _fm;
+            form = _fm;
         }
 
 
@@ -108,87 +109,6 @@ namespace zhuangxitong
         }
 
         public Dictionary<string, Boolean> flag = new Dictionary<string, Boolean>();
-
-
-
-        public void New()
-        {
-
-            try
-            {
-                string BackupPath = FileOper.ReadINIString("Config", "BackupPath", Application.StartupPath + "\\Data\\Config.dat");
-                if (Directory.Exists(BackupPath) && File.Exists(BackupPath + "\\New.zip"))
-                    File.Delete(BackupPath + "\\New.zip");
-                ZipHelper.ZipFile(Application.StartupPath + "\\Backup", BackupPath + "\\New.zip");
-
-            }
-            catch (Exception)
-            {
-
-            }
-
-        }
-
-        /// <summary>
-        /// 还原
-        /// </summary>
-        public void Restore()
-        {
-
-            try
-            {
-                string RestorePath = FileOper.ReadINIString("Config", "RestorePath", Application.StartupPath + "\\Data\\Config.dat");
-                ZipHelper.UnZipFile(RestorePath + "\\Old.zip", Application.StartupPath);
-
-            }
-            catch (Exception)
-            {
-
-            }
-
-
-
-
-
-
-        }
-
-        /// <summary>
-        /// 备份
-        /// </summary>
-        public void Backup()
-        {
-            try
-            {
-                //设置备份标记位，以便后续还原时判断
-                string FlagPath = FileOper.ReadINIString("Config", "RestorePath", Application.StartupPath + "\\Data\\Config.dat") + "\\Flag";
-                if (File.Exists(FlagPath))
-                    File.Delete(FlagPath);
-                File.Create(FlagPath);
-
-                //备份原系统
-
-                List<string> list = new List<string>();
-                list.Add(Application.StartupPath + "\\Backup");
-                string DataPath = FileOper.ReadINIString("Config", "RestorePath", Application.StartupPath + "\\Data\\Config.dat");
-                if (Directory.Exists(DataPath))
-                {
-                    ZipHelper.ZipFiles(list, DataPath + "\\Old.zip");
-                }
-
-
-                //备份新系统
-                string BackupPath = FileOper.ReadINIString("Config", "BackupPath", Application.StartupPath + "\\Data\\Config.dat");
-                if (Directory.Exists(BackupPath) && File.Exists(BackupPath + "\\New.zip"))
-                    File.Copy(BackupPath + "\\New.zip", Application.StartupPath + "\\Backup/New.zip",true);
-                
-            }
-            catch (Exception)
-            {
-
-            }
-
-        }
 
 
 
