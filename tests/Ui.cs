@@ -1,0 +1,71 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace zhuangxitong.Tests
+{
+    // Drives the program's windows as a user does, on the test's own thread.
+    static class Ui
+    {
+        public static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control owner, string name)
+        {
+            Find<Button>(owner, name).PerformClick();
+        }
+
+        public static Form_Main OpenMain()
+        {
+            var form = new Form_Main();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // The object that the main window hands to its pages as window.external.
+        public static OpenMethod Page(Form_Main form)
+        {
+            return (OpenMethod)Find<WebBrowser>(form, "webBrowser1").ObjectForScripting;
+        }
+
+        public static bool PumpUntil(Func<bool> done, int milliseconds = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        // Runs act on the first window of type T that opens, while a modal loop on this thread waits for it.
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+    }
+}
