@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -61,6 +62,19 @@ namespace zhuangxitong.Tests
                 act(form);
             };
             timer.Start();
+        }
+
+        // Forgets what earlier runs wrote: the host programs' log, ORM.ini and OEM.ini.
+        public static void ForgetRuns()
+        {
+            File.Delete("host-programs.log");
+            File.Delete(OpenMethod.systemConfigFilePath);
+            File.Delete(OpenMethod.appConfigFilePath);
+        }
+
+        public static string[] HostPrograms()
+        {
+            return File.Exists("host-programs.log") ? File.ReadAllLines("host-programs.log") : new string[0];
         }
 
         public static object Field(object owner, string name)
