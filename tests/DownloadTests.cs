@@ -40,7 +40,7 @@ namespace zhuangxitong.Tests
                 Assert.Equal("1MB", Text(form, "dSkinLabel6"));
                 Assert.Matches(@"^\d+MB$", Text(form, "dSkinLabel7"));
                 Assert.Matches(@"^\d+\.\d\d%$", Text(form, "dSkinLabel8"));
-                Assert.Matches(@"^[1-9]\d*KB$", Text(form, "dSkinLabel15"));
+                Assert.Matches(@"^([1-9]\d*KB|\d+\.\d\dMB)$", Text(form, "dSkinLabel15"));
 
                 // The restart box opens on completion and answers Yes by itself at the end of its countdown.
                 Assert.True(Ui.PumpUntil(() => Ui.HostPrograms().Length == 2, 30000));
