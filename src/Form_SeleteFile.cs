@@ -33,6 +33,7 @@ namespace zhuangxitong
                 MessageBox.Show("选中文件不存在!");
                 return;
             }
+            filepath = txt;
 
             Form_MessageBox msgbox = new Form_MessageBox("提醒", "立即重启电脑，并重装系统吗？");
             DialogResult showResult = msgbox.ShowDialog();

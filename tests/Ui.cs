@@ -52,10 +52,15 @@ namespace zhuangxitong.Tests
         // Runs act on the first window of type T that opens, while a modal loop on this thread waits for it.
         public static void WhenShown<T>(Action<T> act) where T : Form
         {
+            WhenShown(form => form is T, form => act((T)form));
+        }
+
+        public static void WhenShown(Func<Form, bool> which, Action<Form> act)
+        {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && which(f));
                 if (form == null)
                     return;
                 timer.Dispose();
@@ -72,9 +77,12 @@ namespace zhuangxitong.Tests
             File.Delete(OpenMethod.appConfigFilePath);
         }
 
+        // What the host-program stand-ins were run with, in order of name (they run side by side).
         public static string[] HostPrograms()
         {
-            return File.Exists("host-programs.log") ? File.ReadAllLines("host-programs.log") : new string[0];
+            string[] lines = File.Exists("host-programs.log") ? File.ReadAllLines("host-programs.log") : new string[0];
+            Array.Sort(lines, StringComparer.Ordinal);
+            return lines;
         }
 
         public static object Field(object owner, string name)
