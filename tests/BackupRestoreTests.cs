@@ -7,11 +7,19 @@ namespace zhuangxitong.Tests
 {
     public class BackupRestoreTests
     {
-        private static readonly string[] Restart = { "BootInst.exe -install -setdefault", "shutdown -r -t 8" };
-
         private static void Confirm(string button)
         {
             Ui.WhenShown<Form_MessageBox>(box => Ui.Click(box, button));
+        }
+
+        // Clicks the screen's button, answers the confirm box Yes, and checks ORM.ini and the restart.
+        private static void ConfirmedRestartsWith(Form_Main form, string button, string action)
+        {
+            Confirm("dSkinButton1");
+            Ui.Click(form, button);
+            Assert.Equal(new[] { "[ORM]", action }, File.ReadAllLines(OpenMethod.systemConfigFilePath));
+            Assert.True(Ui.PumpUntil(() => Ui.HostPrograms().Length == 2));
+            Assert.Equal(new[] { "BootInst.exe -install -setdefault", "shutdown -r -t 8" }, Ui.HostPrograms());
         }
 
         [Fact]
@@ -25,11 +33,7 @@ namespace zhuangxitong.Tests
                 Ui.Click(form, "dSkinButton6");
                 Assert.False(File.Exists(OpenMethod.systemConfigFilePath));
 
-                Confirm("dSkinButton1");
-                Ui.Click(form, "dSkinButton6");
-                Assert.Equal(new[] { "[ORM]", "Action=2" }, File.ReadAllLines(OpenMethod.systemConfigFilePath));
-                Assert.True(Ui.PumpUntil(() => Ui.HostPrograms().Length == 2));
-                Assert.Equal(Restart, Ui.HostPrograms());
+                ConfirmedRestartsWith(form, "dSkinButton6", "Action=2");
             }
         }
 
@@ -40,11 +44,7 @@ namespace zhuangxitong.Tests
             using (Form_Main form = Ui.OpenMain())
             {
                 Ui.Click(form, "btn_beifeng");
-                Confirm("dSkinButton1");
-                Ui.Click(form, "dSkinButton7");
-                Assert.Equal(new[] { "[ORM]", "Action=3" }, File.ReadAllLines(OpenMethod.systemConfigFilePath));
-                Assert.True(Ui.PumpUntil(() => Ui.HostPrograms().Length == 2));
-                Assert.Equal(Restart, Ui.HostPrograms());
+                ConfirmedRestartsWith(form, "dSkinButton7", "Action=3");
             }
         }
     }

@@ -16,6 +16,15 @@ namespace zhuangxitong.Tests
             return File.Exists(OpenMethod.saveFilePath) ? new FileInfo(OpenMethod.saveFilePath).Length : 0;
         }
 
+        // Starts a download as the list page does, and waits for its first bytes.
+        private static OpenMethod Downloading(Form_Main form, SlowServer server)
+        {
+            OpenMethod page = Ui.Page(form);
+            page.Download(server.Url + "system.ORM");
+            Assert.True(Ui.PumpUntil(() => Saved() > 0));
+            return page;
+        }
+
         private static string Text(Form_Main form, string label)
         {
             return Ui.Find<DSkinLabel>(form, label).Text;
@@ -58,8 +67,7 @@ namespace zhuangxitong.Tests
             using (var server = new SlowServer(ImageSize))
             using (Form_Main form = Ui.OpenMain())
             {
-                Ui.Page(form).Download(server.Url + "system.ORM");
-                Assert.True(Ui.PumpUntil(() => Saved() > 0));
+                Downloading(form, server);
 
                 Ui.Click(form, "dSkinButton1");
                 Assert.True(Ui.Find<Button>(form, "dSkinButton5").Visible);
@@ -88,10 +96,8 @@ namespace zhuangxitong.Tests
             using (var server = new SlowServer(ImageSize))
             using (Form_Main form = Ui.OpenMain())
             {
-                OpenMethod page = Ui.Page(form);
-                page.Download(server.Url + "system.ORM");
+                OpenMethod page = Downloading(form, server);
                 IntPtr task = page.a;
-                Assert.True(Ui.PumpUntil(() => Saved() > 0));
 
                 page.Download(server.Url + "system.ORM");
 
@@ -108,9 +114,7 @@ namespace zhuangxitong.Tests
             using (var server = new SlowServer(ImageSize))
             using (Form_Main form = Ui.OpenMain())
             {
-                OpenMethod page = Ui.Page(form);
-                page.Download(server.Url + "system.ORM");
-                Assert.True(Ui.PumpUntil(() => Saved() > 0));
+                OpenMethod page = Downloading(form, server);
 
                 Ui.Click(form, "dSkinButton2");
 
@@ -126,9 +130,7 @@ namespace zhuangxitong.Tests
             using (var server = new SlowServer(ImageSize))
             {
                 Form_Main form = Ui.OpenMain();
-                OpenMethod page = Ui.Page(form);
-                page.Download(server.Url + "system.ORM");
-                Assert.True(Ui.PumpUntil(() => Saved() > 0));
+                OpenMethod page = Downloading(form, server);
 
                 form.Close();
 
