@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using DSkin.Controls;
 using Xunit;
 
 namespace zhuangxitong.Tests
@@ -17,7 +16,7 @@ namespace zhuangxitong.Tests
             Ui.WhenShown<Form_Main>(form =>
             {
                 shown = form;
-                itemSize = Ui.Find<DSkinTabControl>(form, "dSkinTabControl1").ItemSize;
+                itemSize = form.dSkinTabControl1.ItemSize;
                 scripting = Ui.Find<WebBrowser>(form, "webBrowser1").ObjectForScripting;
                 form.Close();
             });
@@ -36,7 +35,7 @@ namespace zhuangxitong.Tests
         {
             using (Form_Main form = Ui.OpenMain())
             {
-                var screens = Ui.Find<DSkinTabControl>(form, "dSkinTabControl1");
+                var screens = form.dSkinTabControl1;
 
                 Ui.Click(form, "btn_beifeng");
                 Assert.Equal(2, screens.SelectedIndex);
