@@ -96,6 +96,7 @@ namespace zhuangxitong
             //删除任务
             XL.XL_StopTask(openMethod.a);
             XL.XL_DeleteTask(openMethod.a);
+            openMethod.downloadUrl = "";
             timer1.Enabled = false;
             dSkinTabControl1.SelectedIndex = 0;
         }

@@ -177,6 +177,7 @@ namespace zhuangxitong
 			Form_SeleteFile selete = new Form_SeleteFile();
 			var result = selete.ShowDialog();
 			string path = selete.filepath;
+			selete.Dispose();
 			if (result == DialogResult.OK && !string.IsNullOrEmpty(path))
 			{
 				New(path);

@@ -51,14 +51,13 @@ namespace zhuangxitong.Tests
 
     public class LocalImageTests
     {
-        // Opens the local-image dialog as the list page does, and runs act in it. The program leaves the dialog to the
-        // finalizer, which under Mono lays out the boxes it owns after their fonts are gone; it is disposed here.
+        // Opens the local-image dialog as the list page does, runs act in it, and checks that the dialog is disposed.
         private static void SelectLocalSystem(Form_Main form, System.Action<Form_SeleteFile, TextBox> act)
         {
             Form_SeleteFile shown = null;
             Ui.WhenShown<Form_SeleteFile>(dialog => act(shown = dialog, Ui.Find<DSkinTextBox>(dialog, "dSkinTextBox1")));
             Ui.Page(form).SelectLocalSystem();
-            shown.Dispose();
+            Assert.True(shown.IsDisposed);
         }
 
         private static void ConfirmInstall(Form_SeleteFile dialog)

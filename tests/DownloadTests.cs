@@ -121,6 +121,11 @@ namespace zhuangxitong.Tests
                 Assert.False(XL.XL_QueryTaskInfoEx(page.a, new XL.DownTaskInfo()));
                 Assert.False(form.timer1.Enabled);
                 Assert.Equal(0, form.dSkinTabControl1.SelectedIndex);
+
+                // Back on the list, the same address again makes a new task that downloads the whole file.
+                page.Download(server.Url + "system.ORM");
+                Assert.True(SpinWait.SpinUntil(() => Saved() == ImageSize, 10000));
+                Assert.Equal(server.Bytes, File.ReadAllBytes(OpenMethod.saveFilePath));
             }
         }
 
