@@ -23,9 +23,11 @@ namespace DSkin.Forms
 {
     public class DSkinForm : Form
     {
-        public DSkinForm()
+        // The skin draws a Transparent background itself; a plain Form can't, so it keeps its own colour.
+        public override Color BackColor
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            get { return base.BackColor; }
+            set { if (value != Color.Transparent) base.BackColor = value; }
         }
 
         public bool CanResize { get; set; }
@@ -65,6 +67,11 @@ namespace DSkin.Controls
 
     public class DSkinLabel : Label
     {
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Borders Borders { get; } = new Borders();
     }
 
