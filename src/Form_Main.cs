@@ -31,7 +31,7 @@ namespace zhuangxitong
 
             dSkinTabControl1.ItemSize = new Size(1, 1);
             webBrowser1.ObjectForScripting = openMethod;
-            webBrowser1.Navigate("http://www.osreinstall.example/ok/list.php");
+            webBrowser1.Navigate("https://www.osreinstall.example/ok/list.php");
 
             webBrowser2.Navigate("http://www.osreinstall.example/ok/yemian.html");
 

@@ -150,7 +150,7 @@ namespace zhuangxitong
             this.Controls.Add(this.dSkinButton1);
             this.Controls.Add(this.dSkinTextBox1);
             this.Controls.Add(this.dSkinLabel1);
-            this.Cursor = System.Windows.Forms.Cursors.SizeWE;
+            this.Cursor = System.Windows.Forms.Cursors.Default;
             this.DrawIcon = false;
             this.Font = new System.Drawing.Font("宋体", 9F);
             this.MaximizeBox = false;

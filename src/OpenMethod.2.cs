@@ -107,6 +107,8 @@ namespace zhuangxitong
                 if (exists)
                 {
                     saveDirectory = drive + ":\\ORMBackup";//存储目录
+                    saveFilePath = saveDirectory + "\\" + saveFileName;
+                    appConfigFilePath = saveDirectory + "\\" + appConfigFileName;
 
                     FileIOPermission permission = new FileIOPermission(FileIOPermissionAccess.Read | FileIOPermissionAccess.Write, saveDirectory);
                     try
@@ -163,6 +165,7 @@ namespace zhuangxitong
 				}
 				else
 				{
+					downloadUrl = "";
 					MessageBox.Show("XL_Init初始化失败");
 				}
 			}
