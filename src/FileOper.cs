@@ -1,11 +1,5 @@
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using zhuangxitong.Properties;
 using System.Text;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using Microsoft.Win32;
 
 namespace zhuangxitong
 {

@@ -2,10 +2,7 @@ using DSkin.Forms;
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using zhuangxitong.Properties;
 
 namespace zhuangxitong
 {

@@ -1,5 +1,3 @@
-using DSkin;
-using DSkin.Controls;
 using DSkin.Forms;
 using System;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using DSkin.Forms;
 using System;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace zhuangxitong

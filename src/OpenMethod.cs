@@ -4,12 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using zhuangxitong.Properties;
-using System.Text;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using Microsoft.Win32;
 
 
 namespace zhuangxitong
@@ -17,7 +11,7 @@ namespace zhuangxitong
     /// <summary>
     /// JS方法调用C#接口
     /// </summary>
-    [System.Runtime.InteropServices.ComVisibleAttribute(true)]
+    [ComVisible(true)]
     public partial class OpenMethod
     {
         public static XL.DownTaskParam TaskInfo;
