@@ -39,7 +39,7 @@ namespace zhuangxitong
         {
             //查询任务进度，若传入TaskId，返回表示下载一个文件的信息；若TaskId=0，返回整个组当前下载文件的信息。但该接口返回信息不包括文件名与下载路径，若要查看文件名与下载路径请查询XL_GetFileListInfoFromCfg获取组中的每个文件信息
             XL.DownTaskInfo info = new XL.DownTaskInfo();
-            bool b = XL.XL_QueryTaskInfoEx(openMethod.a, info);
+            XL.XL_QueryTaskInfoEx(openMethod.a, info);
             dSkinProgressBar1.Value = (int)(info.fPercent * 100);
 
             dSkinLabel6.Text = (info.nTotalSize / (1024 * 1024)) + "MB";
@@ -173,7 +173,7 @@ namespace zhuangxitong
             {
                 XL.XL_StopTask(openMethod.a);
                 XL.XL_DeleteTask(openMethod.a);
-                bool b = XL.XL_UnInit();
+                XL.XL_UnInit();
             }
             base.Dispose(disposing);
         }

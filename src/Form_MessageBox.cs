@@ -13,7 +13,7 @@ namespace zhuangxitong
 			InitializeComponent();
 			Text = _title;
 			dSkinLabel1.Text = _content;
-			dSkinLabel2.Text = string.Format("窗口倒计时 8秒 ！", time);
+			dSkinLabel2.Text = string.Format("窗口倒计时 {0}秒 ！", time);
 			timer1.Interval = 1000;
 			timer1.Enabled = true;
 		}

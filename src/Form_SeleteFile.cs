@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace zhuangxitong
 {
-    public partial class Form_SeleteFile : DSkin.Forms.DSkinForm
+    public partial class Form_SeleteFile : DSkinForm
     {
         public string filepath;
 
@@ -26,8 +26,7 @@ namespace zhuangxitong
         private void dSkinButton2_Click(object sender, EventArgs e)
         {
             string txt = this.dSkinTextBox1.Text.Trim();
-            bool exists = System.IO.File.Exists(txt);
-            if (!exists)
+            if (!System.IO.File.Exists(txt))
             {
                 MessageBox.Show("选中文件不存在!");
                 return;
@@ -36,8 +35,7 @@ namespace zhuangxitong
 
             Form_MessageBox msgbox = new Form_MessageBox("提醒", "立即重启电脑，并重装系统吗？");
             DialogResult showResult = msgbox.ShowDialog();
-            exists = showResult == DialogResult.Yes;
-            if (exists)
+            if (showResult == DialogResult.Yes)
             {
                 DialogResult = DialogResult.OK;
                 this.Close();
@@ -59,8 +57,7 @@ namespace zhuangxitong
             string[] drivers = vharDrives.Split(' ');
             foreach (var drive in drivers)
             {
-                bool exists = System.IO.Directory.Exists(drive+":\\");
-                if (exists)
+                if (System.IO.Directory.Exists(drive+":\\"))
                 {
                     string[] files = System.IO.Directory.GetFiles(drive + ":\\");
                     path=Exists(files);

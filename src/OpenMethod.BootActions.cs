@@ -102,8 +102,7 @@ namespace zhuangxitong
             string[] drivers = vharDrives.Split(' ');
             foreach (var drive in drivers)
             {
-                bool exists = System.IO.Directory.Exists(drive + ":\\");
-                if (exists)
+                if (Directory.Exists(drive + ":\\"))
                 {
                     saveDirectory = drive + ":\\ORMBackup";//存储目录
                     saveFilePath = saveDirectory + "\\" + saveFileName;
@@ -126,8 +125,7 @@ namespace zhuangxitong
 
 		public void Download(string url)
 		{
-			bool exists = File.Exists(saveFilePath);
-			if (exists)
+			if (File.Exists(saveFilePath))
 			{
 				File.Delete(saveFilePath);
 			}
@@ -148,17 +146,16 @@ namespace zhuangxitong
 				}
 				if (hasXLInit)
 				{
-					XL.DownTaskParam downTaskParam = new XL.DownTaskParam();
-					downTaskParam.szTaskUrl = downloadUrl;
-					downTaskParam.szFilename = saveFileName;
-					downTaskParam.szSavePath = saveDirectory;
-					XL.DownTaskParam param = downTaskParam;
+					XL.DownTaskParam param = new XL.DownTaskParam();
+					param.szTaskUrl = downloadUrl;
+					param.szFilename = saveFileName;
+					param.szSavePath = saveDirectory;
 					if (a.ToInt32() != 0)
 					{
 						XL.XL_DeleteTask(a);
 					}
 					a = XL.XL_CreateTask(param);
-					exists = XL.XL_StartTask(a);
+					XL.XL_StartTask(a);
 					form.dSkinLabel5.Text = "正在下载";
 					form.dSkinTabControl1.SelectedIndex = 1;
 				}
@@ -183,20 +180,18 @@ namespace zhuangxitong
 			if (result == DialogResult.OK && !string.IsNullOrEmpty(path))
 			{
 				New(path);
-                System.Diagnostics.Process.Start("BootInst.exe","-install -setdefault");
-				System.Diagnostics.Process.Start("shutdown", "/r");
+                Process.Start("BootInst.exe","-install -setdefault");
+				Process.Start("shutdown", "/r");
             }
 		}
 
 		internal void New()
 		{
-			bool exists = Directory.Exists(saveDirectory);
-			if (!exists)
+			if (!Directory.Exists(saveDirectory))
 			{
 				Directory.CreateDirectory(saveDirectory);
 			}
-			exists = Directory.Exists(systemConfigFileDirectory);
-			if (!exists)
+			if (!Directory.Exists(systemConfigFileDirectory))
 			{
 				Directory.CreateDirectory(systemConfigFileDirectory);
 			}
@@ -206,13 +201,11 @@ namespace zhuangxitong
 
         internal void New(string filepath)
         {
-            bool exists = Directory.Exists(saveDirectory);
-            if (!exists)
+            if (!Directory.Exists(saveDirectory))
             {
                 Directory.CreateDirectory(saveDirectory);
             }
-            exists = Directory.Exists(systemConfigFileDirectory);
-            if (!exists)
+            if (!Directory.Exists(systemConfigFileDirectory))
             {
                 Directory.CreateDirectory(systemConfigFileDirectory);
             }

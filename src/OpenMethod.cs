@@ -21,13 +21,10 @@ namespace zhuangxitong
 
         public string i = "1"; //单次下载1个文件
 
-        public IntPtr a = (IntPtr)IntPtr.Zero;
-
-        private Form_Main fm;
+        public IntPtr a = IntPtr.Zero;
 
         public OpenMethod(Form_Main _fm)
         {
-            fm = _fm;
             form = _fm;
         }
 
@@ -87,16 +84,14 @@ namespace zhuangxitong
                 a = (IntPtr)Convert.ToInt32(n.Split(';')[2]);
                 //获取下载地址和文件名
                 siteOsName = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(siteOsName));
-                int m = XL.XL_CreateTask(siteOsName, RestorePath, "setup.exe", TaskInfo);
-                a = (IntPtr)m;
+                a = (IntPtr)XL.XL_CreateTask(siteOsName, RestorePath, "setup.exe", TaskInfo);
                 XL.XL_StartTask(a);
 
 
-                fm.dSkinLabel5.Visible = false;
+                form.dSkinLabel5.Visible = false;
 
-                XL.DownTaskInfo ZHUNGC = new XL.DownTaskInfo();
-                Debug.WriteLine("The task status:" + XL.XL_QueryTaskInfoEx(a, ZHUNGC));
-                continue;
+                XL.DownTaskInfo info = new XL.DownTaskInfo();
+                Debug.WriteLine("The task status:" + XL.XL_QueryTaskInfoEx(a, info));
 
             }
 
