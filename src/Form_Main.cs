@@ -45,8 +45,8 @@ namespace zhuangxitong
             dSkinLabel6.Text = (info.nTotalSize / (1024 * 1024)) + "MB";
             dSkinLabel7.Text = (info.nTotalDownload / (1024 * 1024)) + "MB";
             dSkinLabel8.Text = (info.fPercent * 100).ToString("0.00") + "%";
-            var Speed = info.nSpeed / 1024;
-            dSkinLabel15.Text = Speed > 1024 ? (Speed / 1024f).ToString("0.00") + "MB" : Speed + "KB";
+            var speed = info.nSpeed / 1024;
+            dSkinLabel15.Text = speed > 1024 ? (speed / 1024f).ToString("0.00") + "MB" : speed + "KB";
 
             if (info.stat == XL.DOWN_TASK_STATUS.TSC_COMPLETE)
             {

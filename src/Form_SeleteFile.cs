@@ -53,18 +53,18 @@ namespace zhuangxitong
         private void Form_SeleteFile_Load(object sender, EventArgs e)
         {
             string path = "";
-            string vharDrives = "D E F G H I J K L M N O P Q R S T U V W X Y Z";
-            string[] drivers = vharDrives.Split(' ');
-            foreach (var drive in drivers)
+            string driveLetters = "D E F G H I J K L M N O P Q R S T U V W X Y Z";
+            string[] drives = driveLetters.Split(' ');
+            foreach (var drive in drives)
             {
                 if (System.IO.Directory.Exists(drive+":\\"))
                 {
                     string[] files = System.IO.Directory.GetFiles(drive + ":\\");
-                    path=Exists(files);
+                    path=FindOrmFile(files);
                     if (System.IO.File.Exists(path)==false && System.IO.Directory.Exists(drive+":\\ORMBackup"))
                     {
                         files = System.IO.Directory.GetFiles(drive + ":\\ORMBackup");
-                        path = Exists(files);
+                        path = FindOrmFile(files);
                     }
                     if (System.IO.File.Exists(path))
                     {
@@ -77,7 +77,7 @@ namespace zhuangxitong
             this.filepath = path;
         }
 
-        private string Exists(string[] files)
+        private string FindOrmFile(string[] files)
         {
             foreach (string f in files)
             {

@@ -33,7 +33,7 @@ namespace zhuangxitong
         /// <summary>
         /// 本地系统文件选择框，软件信息
         /// </summary>
-        public static string[] selectSysten;
+        public static string[] selectSystemContent;
         #endregion
 
         #region 系统启动配置
@@ -49,7 +49,7 @@ namespace zhuangxitong
 
 		public static string[] systemConfigBackupContent;
 
-		public static string[] systemConfigrestoreContent;
+		public static string[] systemConfigRestoreContent;
         #endregion
 
 		static OpenMethod()
@@ -65,7 +65,7 @@ namespace zhuangxitong
                 "System=OEMSYS.ORM"//备份文件名称
 			};
 
-            selectSysten = new string[] { 
+            selectSystemContent = new string[] { 
                 "[OEM]",//备份文件配置节名称
                 "OEM=1",
                 "ABSPath=1",
@@ -90,17 +90,17 @@ namespace zhuangxitong
 				"Action=2"
 			};
             //Action=3，恢复
-			systemConfigrestoreContent = new string[]
+			systemConfigRestoreContent = new string[]
 			{
 				"[ORM]",
 				"Action=3"
 			};
 
             //从D盘到Z盘轮询
-			string vharDrives = "D E F G H I J K L M N O P Q R S T U V W X Y Z";
+			string driveLetters = "D E F G H I J K L M N O P Q R S T U V W X Y Z";
 
-            string[] drivers = vharDrives.Split(' ');
-            foreach (var drive in drivers)
+            string[] drives = driveLetters.Split(' ');
+            foreach (var drive in drives)
             {
                 if (Directory.Exists(drive + ":\\"))
                 {
@@ -209,8 +209,8 @@ namespace zhuangxitong
             {
                 Directory.CreateDirectory(systemConfigFileDirectory);
             }
-			selectSysten[3] = "System="+filepath;
-            File.WriteAllLines(appConfigFilePath, selectSysten);
+			selectSystemContent[3] = "System="+filepath;
+            File.WriteAllLines(appConfigFilePath, selectSystemContent);
             File.WriteAllLines(systemConfigFilePath, systemConfigNewContent);
         }
 
@@ -229,7 +229,7 @@ namespace zhuangxitong
 			{
 				Directory.CreateDirectory(systemConfigFileDirectory);
 			}
-			File.WriteAllLines(systemConfigFilePath, systemConfigrestoreContent);
+			File.WriteAllLines(systemConfigFilePath, systemConfigRestoreContent);
 		}
 	}
 }
