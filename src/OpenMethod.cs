@@ -23,9 +23,9 @@ namespace zhuangxitong
 
         public IntPtr a = IntPtr.Zero;
 
-        public OpenMethod(Form_Main _fm)
+        public OpenMethod(Form_Main _form)
         {
-            form = _fm;
+            form = _form;
         }
 
 
